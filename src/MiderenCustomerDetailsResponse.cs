@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace QuadeTia
+{
+    [Guid("1D4F7EEE-A618-45E6-9336-829672A84AF8")]
+    [ComVisible(true)]
+    public interface MiderenCustomerDetailsResponse
+    {
+        /// <summary>
+        /// Data, Error and ErrorMessage keep this order because COM binds by slot.
+        /// </summary>
+        MiderenCustomerDetails Data { get; set; }
+        int Error { get; set; }
+        string ErrorMessage { get; set; }
+    }
+}

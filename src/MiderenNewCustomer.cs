@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace QuadeTia
+{
+    [Guid("F52AE513-C8EF-4CE1-84CD-B373D42AA8A8")]
+    [ComVisible(true)]
+    public interface MiderenNewCustomer
+    {
+        /// <summary>
+        /// CustomerRef is an int, unlike the string MiderenCustomerID used on the other customer
+        /// interfaces.
+        /// </summary>
+        int CustomerRef { get; set; }
+    }
+}

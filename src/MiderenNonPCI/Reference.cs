@@ -1,0 +1,395 @@
+namespace QuadeTia.MiderenNonPCI {
+    using System.Runtime.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomerFee", Namespace="https://px.mideren.com.au/")]
+    public class CustomerFee : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MiderenCustomerIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double FeeAmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double FeeMaximumAmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double FeeMinimumAmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FeeNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double FeePercentField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ProductNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ProductVariantField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string YourSystemReferenceField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MiderenCustomerID {
+            get {
+                return this.MiderenCustomerIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MiderenCustomerIDField, value) != true)) {
+                    this.MiderenCustomerIDField = value;
+                    this.RaisePropertyChanged("MiderenCustomerID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double FeeAmount {
+            get {
+                return this.FeeAmountField;
+            }
+            set {
+                if ((this.FeeAmountField.Equals(value) != true)) {
+                    this.FeeAmountField = value;
+                    this.RaisePropertyChanged("FeeAmount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double FeeMaximumAmount {
+            get {
+                return this.FeeMaximumAmountField;
+            }
+            set {
+                if ((this.FeeMaximumAmountField.Equals(value) != true)) {
+                    this.FeeMaximumAmountField = value;
+                    this.RaisePropertyChanged("FeeMaximumAmount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double FeeMinimumAmount {
+            get {
+                return this.FeeMinimumAmountField;
+            }
+            set {
+                if ((this.FeeMinimumAmountField.Equals(value) != true)) {
+                    this.FeeMinimumAmountField = value;
+                    this.RaisePropertyChanged("FeeMinimumAmount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FeeName {
+            get {
+                return this.FeeNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FeeNameField, value) != true)) {
+                    this.FeeNameField = value;
+                    this.RaisePropertyChanged("FeeName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double FeePercent {
+            get {
+                return this.FeePercentField;
+            }
+            set {
+                if ((this.FeePercentField.Equals(value) != true)) {
+                    this.FeePercentField = value;
+                    this.RaisePropertyChanged("FeePercent");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ProductName {
+            get {
+                return this.ProductNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ProductNameField, value) != true)) {
+                    this.ProductNameField = value;
+                    this.RaisePropertyChanged("ProductName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ProductVariant {
+            get {
+                return this.ProductVariantField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ProductVariantField, value) != true)) {
+                    this.ProductVariantField = value;
+                    this.RaisePropertyChanged("ProductVariant");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string YourSystemReference {
+            get {
+                return this.YourSystemReferenceField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.YourSystemReferenceField, value) != true)) {
+                    this.YourSystemReferenceField = value;
+                    this.RaisePropertyChanged("YourSystemReference");
+                }
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
+            }
+            remove {
+                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfArrayOfCustomerTHgMB7oL", Namespace="https://px.mideren.com.au/")]
+    public class EziResponseOfArrayOfCustomerTHgMB7oL : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private Customer[] DataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int ErrorField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ErrorMessageField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Customer[] Data {
+            get {
+                return this.DataField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataField, value) != true)) {
+                    this.DataField = value;
+                    this.RaisePropertyChanged("Data");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Error {
+            get {
+                return this.ErrorField;
+            }
+            set {
+                if ((this.ErrorField.Equals(value) != true)) {
+                    this.ErrorField = value;
+                    this.RaisePropertyChanged("Error");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage {
+            get {
+                return this.ErrorMessageField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ErrorMessageField, value) != true)) {
+                    this.ErrorMessageField = value;
+                    this.RaisePropertyChanged("ErrorMessage");
+                }
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
+            }
+            remove {
+                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class NonPCIServiceClient : System.ServiceModel.ClientBase<QuadeTia.MiderenNonPCI.INonPCIService>, QuadeTia.MiderenNonPCI.INonPCIService {
+        
+        public NonPCIServiceClient() {
+        }
+        
+        public NonPCIServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public NonPCIServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public NonPCIServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public NonPCIServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public QuadeTia.MiderenNonPCI.EziResponseOfNewCustomerXcXH3liW AddCustomer(string DigitalKey, string YourSystemReference, string YourGeneralReference, string LastName, string FirstName, string AddressLine1, string AddressLine2, string AddressSuburb, string AddressState, string AddressPostCode, string EmailAddress, string MobilePhoneNumber, string ContractStartDate, string SmsPaymentReminder, string SmsFailedNotification, string SmsExpiredCard, string Username) {
+            return base.Channel.AddCustomer(DigitalKey, YourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, ContractStartDate, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring EditCustomerDetails(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string NewYourSystemReference, string YourGeneralReference, string LastName, string FirstName, string AddressLine1, string AddressLine2, string AddressSuburb, string AddressState, string AddressPostCode, string EmailAddress, string MobilePhoneNumber, string SmsPaymentReminder, string SmsFailedNotification, string SmsExpiredCard, string Username) {
+            return base.Channel.EditCustomerDetails(DigitalKey, MideRenCustomerID, YourSystemReference, NewYourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring ChangeCustomerStatus(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string NewStatus, string Username) {
+            return base.Channel.ChangeCustomerStatus(DigitalKey, MideRenCustomerID, YourSystemReference, NewStatus, Username);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfCustomerDetailsTHgMB7oL GetCustomerDetails(string DigitalKey, string MideRenCustomerID, string YourSystemReference) {
+            return base.Channel.GetCustomerDetails(DigitalKey, MideRenCustomerID, YourSystemReference);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring AddPayment(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string DebitDate, long PaymentAmountInCents, string PaymentReference, string Username) {
+            return base.Channel.AddPayment(DigitalKey, MideRenCustomerID, YourSystemReference, DebitDate, PaymentAmountInCents, PaymentReference, Username);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring AddPaymentUnique(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string DebitDate, long PaymentAmountInCents, string PaymentReference, string Username) {
+            return base.Channel.AddPaymentUnique(DigitalKey, MideRenCustomerID, YourSystemReference, DebitDate, PaymentAmountInCents, PaymentReference, Username);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring DeletePayment(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string PaymentReference, string DebitDate, long PaymentAmountInCents, string Username) {
+            return base.Channel.DeletePayment(DigitalKey, MideRenCustomerID, YourSystemReference, PaymentReference, DebitDate, PaymentAmountInCents, Username);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfArrayOfScheduledPaymentTHgMB7oL GetScheduledPayments(string DigitalKey, string DateFrom, string DateTo, string MideRenCustomerID, string YourSystemReference) {
+            return base.Channel.GetScheduledPayments(DigitalKey, DateFrom, DateTo, MideRenCustomerID, YourSystemReference);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring GetPaymentStatus(string DigitalKey, string PaymentReference) {
+            return base.Channel.GetPaymentStatus(DigitalKey, PaymentReference);
+        }
+        
+        public QuadeTia.MiderenNonPCI.EziResponseOfPaymentDetailTHgMB7oL GetPaymentDetail(string DigitalKey, string PaymentReference) {
+            return base.Channel.GetPaymentDetail(DigitalKey, PaymentReference);
+        }
+        
+        public QuadeTia.MiderenNonPCI.EziResponseOfPaymentDetailPlusNextPaymentInfoTHgMB7oL GetPaymentDetailPlusNextPaymentInfo(string DigitalKey, string PaymentReference) {
+            return base.Channel.GetPaymentDetailPlusNextPaymentInfo(DigitalKey, PaymentReference);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfArrayOfPaymentTHgMB7oL GetPayments(string DigitalKey, string PaymentType, string PaymentMethod, string PaymentSource, string PaymentReference, string DateFrom, string DateTo, string DateField, string MideRenCustomerID, string YourSystemReference) {
+            return base.Channel.GetPayments(DigitalKey, PaymentType, PaymentMethod, PaymentSource, PaymentReference, DateFrom, DateTo, DateField, MideRenCustomerID, YourSystemReference);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring ChangeScheduledAmount(string DigitalKey, string MideRenCustomerID, string YourSystemReference, int ChangeFromPaymentNumber, string ChangeFromDate, long NewPaymentAmountInCents, string ApplyToAllFuturePayments, string KeepManualPayments, string Username) {
+            return base.Channel.ChangeScheduledAmount(DigitalKey, MideRenCustomerID, YourSystemReference, ChangeFromPaymentNumber, ChangeFromDate, NewPaymentAmountInCents, ApplyToAllFuturePayments, KeepManualPayments, Username);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring CreateSchedule(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string ScheduleStartDate, string SchedulePeriodType, string DayOfWeek, int DayOfMonth, string FirstWeekOfMonth, string SecondWeekOfMonth, string ThirdWeekOfMonth, string FourthWeekOfMonth, long PaymentAmountInCents, int LimitToNumberOfPayments, long LimitToTotalAmountInCents, string KeepManualPayments, string Username) {
+            return base.Channel.CreateSchedule(DigitalKey, MideRenCustomerID, YourSystemReference, ScheduleStartDate, SchedulePeriodType, DayOfWeek, DayOfMonth, FirstWeekOfMonth, SecondWeekOfMonth, ThirdWeekOfMonth, FourthWeekOfMonth, PaymentAmountInCents, LimitToNumberOfPayments, LimitToTotalAmountInCents, KeepManualPayments, Username);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring ClearSchedule(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string KeepManualPayments, string Username) {
+            return base.Channel.ClearSchedule(DigitalKey, MideRenCustomerID, YourSystemReference, KeepManualPayments, Username);
+        }
+        
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring ChangeScheduledDate(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string ChangeFromDate, string PaymentReference, string ChangeToDate, string KeepManualPayments, string Username) {
+            return base.Channel.ChangeScheduledDate(DigitalKey, MideRenCustomerID, YourSystemReference, ChangeFromDate, PaymentReference, ChangeToDate, KeepManualPayments, Username);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring TestFunction(string ParameterToTest) {
+            return base.Channel.TestFunction(ParameterToTest);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring IsBsbValid(string DigitalKey, string BankAccountBSB) {
+            return base.Channel.IsBsbValid(DigitalKey, BankAccountBSB);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring IsSystemLocked(string DigitalKey) {
+            return base.Channel.IsSystemLocked(DigitalKey);
+        }
+
+        public QuadeTia.MiderenNonPCI.EziResponseOfstring PaymentExchangeVersion() {
+            return base.Channel.PaymentExchangeVersion();
+        }
+        
+        public QuadeTia.MiderenNonPCI.EziResponseOfRefundPaymentTHgMB7oL ProcessRefund(string DigitalKey, string PaymentID, string BankReceiptID, long RefundAmountInCents) {
+            return base.Channel.ProcessRefund(DigitalKey, PaymentID, BankReceiptID, RefundAmountInCents);
+        }
+        
+        public QuadeTia.MiderenNonPCI.EziResponseOfDataTHgMB7oL GetBPayCRN(string DigitalKey, string YourPayerNumber, string Username) {
+            return base.Channel.GetBPayCRN(DigitalKey, YourPayerNumber, Username);
+        }
+        
+        public QuadeTia.MiderenNonPCI.EziResponseOfArrayOfCustomerFeeTHgMB7oL GetCustomerFees(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string PaymentSource, string Username) {
+            return base.Channel.GetCustomerFees(DigitalKey, MideRenCustomerID, YourSystemReference, PaymentSource, Username);
+        }
+        
+        public QuadeTia.MiderenNonPCI.EziResponseOfArrayOfCustomerTHgMB7oL GetCustomerList(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string CustomerStatus, string OrderBy, string Order, int PageNumber) {
+            return base.Channel.GetCustomerList(DigitalKey, MideRenCustomerID, YourSystemReference, CustomerStatus, OrderBy, Order, PageNumber);
+        }
+    }
+}
