@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 namespace QuadeTia
 {
     /// <summary>
-    /// This Guid differs from MiderenCustomer's, so to COM the two are separate types despite
+    /// This Guid differs from EzidebitCustomer's, so to COM the two are separate types despite
     /// sharing most members.
     /// </summary>
     [Guid("8A1B4F46-05B8-459C-9C36-CC1E54DCEB4D")]
     [ComVisible(true)]
-    public interface MiderenCustomerDetails
+    public interface EzidebitCustomerDetails
     {
         /// <summary>
         /// Member order is part of the COM contract; append new members rather than inserting them.
@@ -27,7 +27,7 @@ namespace QuadeTia
         string CustomerFirstName { get; set; }
         string CustomerName { get; set; }
         string Email { get; set; }
-        string MiderenCustomerID { get; set; }
+        string EzidebitCustomerID { get; set; }
         string MobilePhone { get; set; }
         string PaymentMethod { get; set; }
         string PaymentPeriod { get; set; }

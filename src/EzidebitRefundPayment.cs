@@ -5,7 +5,7 @@ namespace QuadeTia
 {
     [Guid("BDE885AE-9A1F-402E-9AD3-23D00E07D030")]
     [ComVisible(true)]
-    public interface MiderenRefundPayment
+    public interface EzidebitRefundPayment
     {
         /// <summary>
         /// This is an int here, but ProcessRefund takes BankReceiptID as a string; convert it

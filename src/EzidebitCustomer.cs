@@ -9,7 +9,7 @@ namespace QuadeTia
     /// </summary>
     [Guid("336197D0-68BC-4070-BAF5-D0D6CD8B5564")]
     [ComVisible(true)]
-    public interface MiderenCustomer
+    public interface EzidebitCustomer
     {
         /// <summary>
         /// COM clients bind members by declaration order, so add new members only at the end and
@@ -28,7 +28,7 @@ namespace QuadeTia
         string CustomerFirstName { get; set; }
         string CustomerName { get; set; }
         string Email { get; set; }
-        string MiderenCustomerID { get; set; }
+        string EzidebitCustomerID { get; set; }
         string MobilePhone { get; set; }
         string PaymentMethod { get; set; }
         string PaymentPeriod { get; set; }

@@ -5,7 +5,7 @@ namespace QuadeTia
 {
     [Guid("6A5609F2-F26A-4E4D-ABD1-74DC8FEFE44B")]
     [ComVisible(true)]
-    public interface MiderenPaymentDetail
+    public interface EzidebitPaymentDetail
     {
         string BankFailedReason { get; set; }
         string BankReturnCode { get; set; }

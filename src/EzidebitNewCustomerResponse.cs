@@ -9,9 +9,9 @@ namespace QuadeTia
     /// </summary>
     [Guid("E6AD4FC3-E3FE-4DCA-954B-59D78BFA6C43")]
     [ComVisible(true)]
-    public interface MiderenNewCustomerResponse
+    public interface EzidebitNewCustomerResponse
     {
-        MiderenNewCustomer Data { get; set; }
+        EzidebitNewCustomer Data { get; set; }
         int Error { get; set; }
         string ErrorMessage { get; set; }
     }

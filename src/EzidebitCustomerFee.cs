@@ -5,9 +5,9 @@ namespace QuadeTia
 {
     [Guid("11921A61-7549-4CFA-9EA2-42BC3F57093E")]
     [ComVisible(true)]
-    public interface MiderenCustomerFee
+    public interface EzidebitCustomerFee
     {
-        string MiderenCustomerID { get; set; }
+        string EzidebitCustomerID { get; set; }
         /// <summary>
         /// The fee amounts and percent are doubles, so fractional values are not exact; round
         /// before comparing them.

@@ -5,12 +5,12 @@ namespace QuadeTia
 {
     [Guid("DB4EA055-1BA2-4A39-95D6-5B493EE527F6")]
     [ComVisible(true)]
-    public interface MiderenCustomerFeesResponse
+    public interface EzidebitCustomerFeesResponse
     {
         /// <summary>
-        /// Data reaches COM clients as a SAFEARRAY of MiderenCustomerFee interface pointers.
+        /// Data reaches COM clients as a SAFEARRAY of EzidebitCustomerFee interface pointers.
         /// </summary>
-        MiderenCustomerFee[] Data { get; set; }
+        EzidebitCustomerFee[] Data { get; set; }
         int Error { get; set; }
         string ErrorMessage { get; set; }
     }

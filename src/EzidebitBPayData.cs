@@ -5,7 +5,7 @@ namespace QuadeTia
 {
     [Guid("7A7FF46E-300D-4E87-A0EA-AD3429921076")]
     [ComVisible(true)]
-    public interface MiderenBPayData
+    public interface EzidebitBPayData
     {
         /// <summary>
         /// These are strings rather than numbers, so any leading zeros are kept as received.

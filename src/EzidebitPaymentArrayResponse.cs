@@ -5,12 +5,12 @@ namespace QuadeTia
 {
     [Guid("0BAEA1AF-95AB-4F76-A69A-D8FD333D0574")]
     [ComVisible(true)]
-    public interface MiderenPaymentArrayResponse
+    public interface EzidebitPaymentArrayResponse
     {
         /// <summary>
         /// Data reaches COM clients as a SAFEARRAY; check its bounds before indexing.
         /// </summary>
-        MiderenPayment[] Data { get; set; }
+        EzidebitPayment[] Data { get; set; }
         int Error { get; set; }
         string ErrorMessage { get; set; }
     }

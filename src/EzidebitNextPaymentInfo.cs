@@ -5,7 +5,7 @@ namespace QuadeTia
 {
     [Guid("BFB07D7D-9405-420D-98A2-DECC2D5725DF")]
     [ComVisible(true)]
-    public interface MiderenNextPaymentInfo
+    public interface EzidebitNextPaymentInfo
     {
         string CustomerStatusCode { get; set; }
         string CustomerStatusDescription { get; set; }

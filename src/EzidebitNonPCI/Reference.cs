@@ -1,4 +1,4 @@
-namespace QuadeTia.MiderenNonPCI {
+namespace QuadeTia.EzidebitNonPCI {
     using System.Runtime.Serialization;
     
     
@@ -6,14 +6,14 @@ namespace QuadeTia.MiderenNonPCI {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="CustomerFee", Namespace="https://px.mideren.com.au/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomerFee", Namespace="https://px.ezidebit.com.au/")]
     public class CustomerFee : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string MiderenCustomerIDField;
+        private string EzidebitCustomerIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private double FeeAmountField;
@@ -52,14 +52,14 @@ namespace QuadeTia.MiderenNonPCI {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string MiderenCustomerID {
+        public string EzidebitCustomerID {
             get {
-                return this.MiderenCustomerIDField;
+                return this.EzidebitCustomerIDField;
             }
             set {
-                if ((object.ReferenceEquals(this.MiderenCustomerIDField, value) != true)) {
-                    this.MiderenCustomerIDField = value;
-                    this.RaisePropertyChanged("MiderenCustomerID");
+                if ((object.ReferenceEquals(this.EzidebitCustomerIDField, value) != true)) {
+                    this.EzidebitCustomerIDField = value;
+                    this.RaisePropertyChanged("EzidebitCustomerID");
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace QuadeTia.MiderenNonPCI {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfArrayOfCustomerTHgMB7oL", Namespace="https://px.mideren.com.au/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfArrayOfCustomerTHgMB7oL", Namespace="https://px.ezidebit.com.au/")]
     public class EziResponseOfArrayOfCustomerTHgMB7oL : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
@@ -275,7 +275,7 @@ namespace QuadeTia.MiderenNonPCI {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class NonPCIServiceClient : System.ServiceModel.ClientBase<QuadeTia.MiderenNonPCI.INonPCIService>, QuadeTia.MiderenNonPCI.INonPCIService {
+    public class NonPCIServiceClient : System.ServiceModel.ClientBase<QuadeTia.EzidebitNonPCI.INonPCIService>, QuadeTia.EzidebitNonPCI.INonPCIService {
         
         public NonPCIServiceClient() {
         }
@@ -296,99 +296,99 @@ namespace QuadeTia.MiderenNonPCI {
                 base(binding, remoteAddress) {
         }
         
-        public QuadeTia.MiderenNonPCI.EziResponseOfNewCustomerXcXH3liW AddCustomer(string DigitalKey, string YourSystemReference, string YourGeneralReference, string LastName, string FirstName, string AddressLine1, string AddressLine2, string AddressSuburb, string AddressState, string AddressPostCode, string EmailAddress, string MobilePhoneNumber, string ContractStartDate, string SmsPaymentReminder, string SmsFailedNotification, string SmsExpiredCard, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfNewCustomerXcXH3liW AddCustomer(string DigitalKey, string YourSystemReference, string YourGeneralReference, string LastName, string FirstName, string AddressLine1, string AddressLine2, string AddressSuburb, string AddressState, string AddressPostCode, string EmailAddress, string MobilePhoneNumber, string ContractStartDate, string SmsPaymentReminder, string SmsFailedNotification, string SmsExpiredCard, string Username) {
             return base.Channel.AddCustomer(DigitalKey, YourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, ContractStartDate, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring EditCustomerDetails(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string NewYourSystemReference, string YourGeneralReference, string LastName, string FirstName, string AddressLine1, string AddressLine2, string AddressSuburb, string AddressState, string AddressPostCode, string EmailAddress, string MobilePhoneNumber, string SmsPaymentReminder, string SmsFailedNotification, string SmsExpiredCard, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring EditCustomerDetails(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string NewYourSystemReference, string YourGeneralReference, string LastName, string FirstName, string AddressLine1, string AddressLine2, string AddressSuburb, string AddressState, string AddressPostCode, string EmailAddress, string MobilePhoneNumber, string SmsPaymentReminder, string SmsFailedNotification, string SmsExpiredCard, string Username) {
             return base.Channel.EditCustomerDetails(DigitalKey, MideRenCustomerID, YourSystemReference, NewYourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring ChangeCustomerStatus(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string NewStatus, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ChangeCustomerStatus(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string NewStatus, string Username) {
             return base.Channel.ChangeCustomerStatus(DigitalKey, MideRenCustomerID, YourSystemReference, NewStatus, Username);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfCustomerDetailsTHgMB7oL GetCustomerDetails(string DigitalKey, string MideRenCustomerID, string YourSystemReference) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfCustomerDetailsTHgMB7oL GetCustomerDetails(string DigitalKey, string MideRenCustomerID, string YourSystemReference) {
             return base.Channel.GetCustomerDetails(DigitalKey, MideRenCustomerID, YourSystemReference);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring AddPayment(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string DebitDate, long PaymentAmountInCents, string PaymentReference, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring AddPayment(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string DebitDate, long PaymentAmountInCents, string PaymentReference, string Username) {
             return base.Channel.AddPayment(DigitalKey, MideRenCustomerID, YourSystemReference, DebitDate, PaymentAmountInCents, PaymentReference, Username);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring AddPaymentUnique(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string DebitDate, long PaymentAmountInCents, string PaymentReference, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring AddPaymentUnique(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string DebitDate, long PaymentAmountInCents, string PaymentReference, string Username) {
             return base.Channel.AddPaymentUnique(DigitalKey, MideRenCustomerID, YourSystemReference, DebitDate, PaymentAmountInCents, PaymentReference, Username);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring DeletePayment(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string PaymentReference, string DebitDate, long PaymentAmountInCents, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring DeletePayment(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string PaymentReference, string DebitDate, long PaymentAmountInCents, string Username) {
             return base.Channel.DeletePayment(DigitalKey, MideRenCustomerID, YourSystemReference, PaymentReference, DebitDate, PaymentAmountInCents, Username);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfArrayOfScheduledPaymentTHgMB7oL GetScheduledPayments(string DigitalKey, string DateFrom, string DateTo, string MideRenCustomerID, string YourSystemReference) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfScheduledPaymentTHgMB7oL GetScheduledPayments(string DigitalKey, string DateFrom, string DateTo, string MideRenCustomerID, string YourSystemReference) {
             return base.Channel.GetScheduledPayments(DigitalKey, DateFrom, DateTo, MideRenCustomerID, YourSystemReference);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring GetPaymentStatus(string DigitalKey, string PaymentReference) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring GetPaymentStatus(string DigitalKey, string PaymentReference) {
             return base.Channel.GetPaymentStatus(DigitalKey, PaymentReference);
         }
         
-        public QuadeTia.MiderenNonPCI.EziResponseOfPaymentDetailTHgMB7oL GetPaymentDetail(string DigitalKey, string PaymentReference) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfPaymentDetailTHgMB7oL GetPaymentDetail(string DigitalKey, string PaymentReference) {
             return base.Channel.GetPaymentDetail(DigitalKey, PaymentReference);
         }
         
-        public QuadeTia.MiderenNonPCI.EziResponseOfPaymentDetailPlusNextPaymentInfoTHgMB7oL GetPaymentDetailPlusNextPaymentInfo(string DigitalKey, string PaymentReference) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfPaymentDetailPlusNextPaymentInfoTHgMB7oL GetPaymentDetailPlusNextPaymentInfo(string DigitalKey, string PaymentReference) {
             return base.Channel.GetPaymentDetailPlusNextPaymentInfo(DigitalKey, PaymentReference);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfArrayOfPaymentTHgMB7oL GetPayments(string DigitalKey, string PaymentType, string PaymentMethod, string PaymentSource, string PaymentReference, string DateFrom, string DateTo, string DateField, string MideRenCustomerID, string YourSystemReference) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfPaymentTHgMB7oL GetPayments(string DigitalKey, string PaymentType, string PaymentMethod, string PaymentSource, string PaymentReference, string DateFrom, string DateTo, string DateField, string MideRenCustomerID, string YourSystemReference) {
             return base.Channel.GetPayments(DigitalKey, PaymentType, PaymentMethod, PaymentSource, PaymentReference, DateFrom, DateTo, DateField, MideRenCustomerID, YourSystemReference);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring ChangeScheduledAmount(string DigitalKey, string MideRenCustomerID, string YourSystemReference, int ChangeFromPaymentNumber, string ChangeFromDate, long NewPaymentAmountInCents, string ApplyToAllFuturePayments, string KeepManualPayments, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ChangeScheduledAmount(string DigitalKey, string MideRenCustomerID, string YourSystemReference, int ChangeFromPaymentNumber, string ChangeFromDate, long NewPaymentAmountInCents, string ApplyToAllFuturePayments, string KeepManualPayments, string Username) {
             return base.Channel.ChangeScheduledAmount(DigitalKey, MideRenCustomerID, YourSystemReference, ChangeFromPaymentNumber, ChangeFromDate, NewPaymentAmountInCents, ApplyToAllFuturePayments, KeepManualPayments, Username);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring CreateSchedule(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string ScheduleStartDate, string SchedulePeriodType, string DayOfWeek, int DayOfMonth, string FirstWeekOfMonth, string SecondWeekOfMonth, string ThirdWeekOfMonth, string FourthWeekOfMonth, long PaymentAmountInCents, int LimitToNumberOfPayments, long LimitToTotalAmountInCents, string KeepManualPayments, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring CreateSchedule(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string ScheduleStartDate, string SchedulePeriodType, string DayOfWeek, int DayOfMonth, string FirstWeekOfMonth, string SecondWeekOfMonth, string ThirdWeekOfMonth, string FourthWeekOfMonth, long PaymentAmountInCents, int LimitToNumberOfPayments, long LimitToTotalAmountInCents, string KeepManualPayments, string Username) {
             return base.Channel.CreateSchedule(DigitalKey, MideRenCustomerID, YourSystemReference, ScheduleStartDate, SchedulePeriodType, DayOfWeek, DayOfMonth, FirstWeekOfMonth, SecondWeekOfMonth, ThirdWeekOfMonth, FourthWeekOfMonth, PaymentAmountInCents, LimitToNumberOfPayments, LimitToTotalAmountInCents, KeepManualPayments, Username);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring ClearSchedule(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string KeepManualPayments, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ClearSchedule(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string KeepManualPayments, string Username) {
             return base.Channel.ClearSchedule(DigitalKey, MideRenCustomerID, YourSystemReference, KeepManualPayments, Username);
         }
         
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring ChangeScheduledDate(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string ChangeFromDate, string PaymentReference, string ChangeToDate, string KeepManualPayments, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ChangeScheduledDate(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string ChangeFromDate, string PaymentReference, string ChangeToDate, string KeepManualPayments, string Username) {
             return base.Channel.ChangeScheduledDate(DigitalKey, MideRenCustomerID, YourSystemReference, ChangeFromDate, PaymentReference, ChangeToDate, KeepManualPayments, Username);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring TestFunction(string ParameterToTest) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring TestFunction(string ParameterToTest) {
             return base.Channel.TestFunction(ParameterToTest);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring IsBsbValid(string DigitalKey, string BankAccountBSB) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring IsBsbValid(string DigitalKey, string BankAccountBSB) {
             return base.Channel.IsBsbValid(DigitalKey, BankAccountBSB);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring IsSystemLocked(string DigitalKey) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring IsSystemLocked(string DigitalKey) {
             return base.Channel.IsSystemLocked(DigitalKey);
         }
 
-        public QuadeTia.MiderenNonPCI.EziResponseOfstring PaymentExchangeVersion() {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring PaymentExchangeVersion() {
             return base.Channel.PaymentExchangeVersion();
         }
         
-        public QuadeTia.MiderenNonPCI.EziResponseOfRefundPaymentTHgMB7oL ProcessRefund(string DigitalKey, string PaymentID, string BankReceiptID, long RefundAmountInCents) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfRefundPaymentTHgMB7oL ProcessRefund(string DigitalKey, string PaymentID, string BankReceiptID, long RefundAmountInCents) {
             return base.Channel.ProcessRefund(DigitalKey, PaymentID, BankReceiptID, RefundAmountInCents);
         }
         
-        public QuadeTia.MiderenNonPCI.EziResponseOfDataTHgMB7oL GetBPayCRN(string DigitalKey, string YourPayerNumber, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfDataTHgMB7oL GetBPayCRN(string DigitalKey, string YourPayerNumber, string Username) {
             return base.Channel.GetBPayCRN(DigitalKey, YourPayerNumber, Username);
         }
         
-        public QuadeTia.MiderenNonPCI.EziResponseOfArrayOfCustomerFeeTHgMB7oL GetCustomerFees(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string PaymentSource, string Username) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfCustomerFeeTHgMB7oL GetCustomerFees(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string PaymentSource, string Username) {
             return base.Channel.GetCustomerFees(DigitalKey, MideRenCustomerID, YourSystemReference, PaymentSource, Username);
         }
         
-        public QuadeTia.MiderenNonPCI.EziResponseOfArrayOfCustomerTHgMB7oL GetCustomerList(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string CustomerStatus, string OrderBy, string Order, int PageNumber) {
+        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfCustomerTHgMB7oL GetCustomerList(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string CustomerStatus, string OrderBy, string Order, int PageNumber) {
             return base.Channel.GetCustomerList(DigitalKey, MideRenCustomerID, YourSystemReference, CustomerStatus, OrderBy, Order, PageNumber);
         }
     }

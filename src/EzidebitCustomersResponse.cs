@@ -5,12 +5,12 @@ namespace QuadeTia
 {
     [Guid("08622123-C589-4B5C-9A4D-A6EF11037F8D")]
     [ComVisible(true)]
-    public interface MiderenCustomersResponse
+    public interface EzidebitCustomersResponse
     {
         /// <summary>
-        /// Data reaches COM clients as a SAFEARRAY; each element is a MiderenCustomer interface.
+        /// Data reaches COM clients as a SAFEARRAY; each element is a EzidebitCustomer interface.
         /// </summary>
-        MiderenCustomer[] Data { get; set; }
+        EzidebitCustomer[] Data { get; set; }
         int Error { get; set; }
         string ErrorMessage { get; set; }
     }
