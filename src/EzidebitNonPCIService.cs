@@ -524,8 +524,7 @@ namespace QuadeTia
             QuadeTia.EzidebitNonPCI.EziResponseOfstring operationout;
             string customerid = EzidebitNonPCIService.ZeroLengthStringToEmpty(EziDebitCustomerID);
             string systemref = EzidebitNonPCIService.ZeroLengthStringToEmpty(YourSystemReference);
-            string crstRndmStrng = null; 
-            operationout = this.svc.CreateSchedule(DigitalKey, customerid, systemref, ScheduleStartDate, SchedulePeriodType, crstRndmStrng, DayOfMonth, FirstWeekOfMonth, SecondWeekOfMonth, ThirdWeekOfMonth, FourthWeekOfMonth, PaymentAmountInCents, LimitToNumberOfPayments, LimitToTotalAmountInCents, KeepManualPayments, Username);
+            operationout = this.svc.CreateSchedule(DigitalKey, customerid, systemref, ScheduleStartDate, SchedulePeriodType, DayOfWeek, DayOfMonth, FirstWeekOfMonth, SecondWeekOfMonth, ThirdWeekOfMonth, FourthWeekOfMonth, PaymentAmountInCents, LimitToNumberOfPayments, LimitToTotalAmountInCents, KeepManualPayments, Username);
             EzidebitStringResponse mapOut = new TEzidebitStringResponse();
 
             mapOut.Error = operationout.Error;
@@ -772,6 +771,7 @@ namespace QuadeTia
                     rowsout[indx].PgnRowNo = operationout.Data[indx].PgnRowNo;
                     rowsout[indx].SmsExpiredCard = operationout.Data[indx].SmsExpiredCard;
                     rowsout[indx].SmsFailedNotification = operationout.Data[indx].SmsFailedNotification;
+                    rowsout[indx].SmsPaymentReminder = operationout.Data[indx].SmsPaymentReminder;
                     rowsout[indx].StatusCode = operationout.Data[indx].StatusCode;
                     rowsout[indx].StatusDescription = operationout.Data[indx].StatusDescription;
                     rowsout[indx].TotalPaymentsFailed = operationout.Data[indx].TotalPaymentsFailed;

@@ -1,14 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
-using EzidebitMobileWebServices;
 
 namespace QuadeTia
 {
 	/// <summary>
-	/// Holds customer details in its own backing fields. Each property hides the same-named
-	/// property of EzidebitCustomerDetails with "new". A read or write through a reference typed as
-	/// the base class reaches the base member and not these fields, so values set here are seen
-	/// only through this type.
+	/// Holds customer details in its own backing fields. Each public property implements the
+	/// same-named member of the COM interface EzidebitCustomerDetails, so a read or write through
+	/// that interface reaches these fields.
 	/// </summary>
 	[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 	[ComVisible(false)]
@@ -420,9 +418,8 @@ namespace QuadeTia
 	}
 
 	/// <summary>
-	/// Scheduled payment data in its own fields. Like the customer details type, each member hides
-	/// the base member, so the values are visible only through a reference typed as
-	/// TEzidebitScheduledPayment.
+	/// Scheduled payment data in its own fields. Like the customer details type, each member
+	/// implements the member of the COM interface EzidebitScheduledPayment.
 	/// </summary>
 	[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -537,8 +534,8 @@ namespace QuadeTia
 	}
 
 	/// <summary>
-	/// Next-payment information in its own fields. Members hide those of EzidebitNextPaymentInfo,
-	/// so reads through the base type return the base's values.
+	/// Next-payment information in its own fields. Members implement those of the COM interface
+	/// EzidebitNextPaymentInfo, so reads through it return these values.
 	/// </summary>
 	[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -621,7 +618,7 @@ namespace QuadeTia
 	}
 
 	/// <summary>
-	/// Detail of a single payment in its own fields, hiding the members of EzidebitPaymentDetail.
+	/// Detail of a single payment in its own fields, implementing the members of EzidebitPaymentDetail.
 	/// </summary>
 	[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -935,11 +932,10 @@ namespace QuadeTia
 		private string yourSystemReference;
 
 		/// <summary>
-		/// Every member below hides the base member of the same name with "new", so a
-		/// TEzidebitPayment passed around as EzidebitPayment exposes the base's values, not these
-		/// fields.
+		/// Every member below implements the member of the same name of the COM interface, so a
+		/// TEzidebitPayment passed around as EzidebitPayment exposes these fields.
 		/// </summary>
-		internal new string BankFailedReason
+		public new string BankFailedReason
 		{
 			get
 			{
@@ -951,7 +947,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string BankReceiptID
+		public new string BankReceiptID
 		{
 			get
 			{
@@ -963,7 +959,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string BankReturnCode
+		public new string BankReturnCode
 		{
 			get
 			{
@@ -975,7 +971,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string CustomerName
+		public new string CustomerName
 		{
 			get
 			{
@@ -987,7 +983,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new DateTime DebitDate
+		public new DateTime DebitDate
 		{
 			get
 			{
@@ -999,7 +995,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new bool DebitDateSpecified
+		public new bool DebitDateSpecified
 		{
 			get
 			{
@@ -1011,7 +1007,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string EzidebitCustomerID
+		public new string EzidebitCustomerID
 		{
 			get
 			{
@@ -1023,7 +1019,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string InvoiceID
+		public new string InvoiceID
 		{
 			get
 			{
@@ -1035,7 +1031,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new double PaymentAmount
+		public new double PaymentAmount
 		{
 			get
 			{
@@ -1047,7 +1043,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string PaymentID
+		public new string PaymentID
 		{
 			get
 			{
@@ -1059,7 +1055,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string PaymentMethod
+		public new string PaymentMethod
 		{
 			get
 			{
@@ -1071,7 +1067,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string PaymentReference
+		public new string PaymentReference
 		{
 			get
 			{
@@ -1083,7 +1079,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string PaymentSource
+		public new string PaymentSource
 		{
 			get
 			{
@@ -1095,7 +1091,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string PaymentStatus
+		public new string PaymentStatus
 		{
 			get
 			{
@@ -1107,7 +1103,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new double ScheduledAmount
+		public new double ScheduledAmount
 		{
 			get
 			{
@@ -1119,7 +1115,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new DateTime SettlementDate
+		public new DateTime SettlementDate
 		{
 			get
 			{
@@ -1131,7 +1127,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new bool SettlementDateSpecified
+		public new bool SettlementDateSpecified
 		{
 			get
 			{
@@ -1143,7 +1139,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new double TransactionFeeClient
+		public new double TransactionFeeClient
 		{
 			get
 			{
@@ -1155,7 +1151,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new double TransactionFeeCustomer
+		public new double TransactionFeeCustomer
 		{
 			get
 			{
@@ -1167,7 +1163,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new DateTime TransactionTime
+		public new DateTime TransactionTime
 		{
 			get
 			{
@@ -1179,7 +1175,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new bool TransactionTimeSpecified
+		public new bool TransactionTimeSpecified
 		{
 			get
 			{
@@ -1191,7 +1187,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string YourGeneralReference
+		public new string YourGeneralReference
 		{
 			get
 			{
@@ -1203,7 +1199,7 @@ namespace QuadeTia
 			}
 		}
 
-		internal new string YourSystemReference
+		public new string YourSystemReference
 		{
 			get
 			{

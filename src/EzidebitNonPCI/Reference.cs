@@ -392,4 +392,527 @@ namespace QuadeTia.EzidebitNonPCI {
             return base.Channel.GetCustomerList(DigitalKey, MideRenCustomerID, YourSystemReference, CustomerStatus, OrderBy, Order, PageNumber);
         }
     }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="Customer", Namespace="https://px.ezidebit.com.au/")]
+    public class Customer {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AddressLine1 { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AddressLine2 { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AddressPostCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AddressState { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AddressSuburb { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> ContractStartDate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerFirstName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Email { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EzidebitCustomerID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MobilePhone { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentMethod { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentPeriod { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentPeriodDayOfMonth { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentPeriodDayOfWeek { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SmsExpiredCard { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SmsFailedNotification { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SmsPaymentReminder { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StatusCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StatusDescription { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TotalPaymentsFailed { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double TotalPaymentsFailedAmount { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TotalPaymentsSuccessful { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double TotalPaymentsSuccessfulAmount { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string YourGeneralReference { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string YourSystemReference { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Country { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MobileCountryCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int PgnRowNo { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomerDetails", Namespace="https://px.ezidebit.com.au/")]
+    public class CustomerDetails {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AddressLine1 { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AddressLine2 { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AddressPostCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AddressState { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AddressSuburb { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> ContractStartDate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerFirstName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Email { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EzidebitCustomerID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MobilePhone { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentMethod { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentPeriod { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentPeriodDayOfMonth { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentPeriodDayOfWeek { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SmsExpiredCard { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SmsFailedNotification { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SmsPaymentReminder { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StatusCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StatusDescription { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TotalPaymentsFailed { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double TotalPaymentsFailedAmount { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TotalPaymentsSuccessful { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double TotalPaymentsSuccessfulAmount { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string YourGeneralReference { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string YourSystemReference { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="NewCustomer", Namespace="https://px.ezidebit.com.au/")]
+    public class NewCustomer {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CustomerRef { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="ScheduledPayment", Namespace="https://px.ezidebit.com.au/")]
+    public class ScheduledPayment {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EzidebitCustomerID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool ManuallyAddedPayment { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double PaymentAmount { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime PaymentDate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentReference { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string YourGeneralReference { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string YourSystemReference { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="PaymentDetail", Namespace="https://px.ezidebit.com.au/")]
+    public class PaymentDetail {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BankFailedReason { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BankReturnCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DebitDate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string InvoiceID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double PaymentAmount { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentMethod { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentReference { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentStatus { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double ScheduledAmount { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> SettlementDate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double TransactionFeeClient { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double TransactionFeeCustomer { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string YourGeneralReference { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string YourSystemReference { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="NextPaymentInfo", Namespace="https://px.ezidebit.com.au/")]
+    public class NextPaymentInfo {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerStatusCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerStatusDescription { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double NextPaymentAmount { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> NextPaymentDate { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="PaymentDetailPlusNextPaymentInfo", Namespace="https://px.ezidebit.com.au/")]
+    public class PaymentDetailPlusNextPaymentInfo {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public NextPaymentInfo NextPaymentInfo { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PaymentDetail PaymentDetail { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="Payment", Namespace="https://px.ezidebit.com.au/")]
+    public class Payment {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BankFailedReason { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BankReceiptID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BankReturnCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> DebitDate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EzidebitCustomerID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string InvoiceID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double PaymentAmount { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentMethod { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentReference { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentSource { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentStatus { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double ScheduledAmount { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> SettlementDate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double TransactionFeeClient { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double TransactionFeeCustomer { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> TransactionTime { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string YourGeneralReference { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string YourSystemReference { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="RefundPayment", Namespace="https://px.ezidebit.com.au/")]
+    public class RefundPayment {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> BankReceiptID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> RefundPaymentID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RefundResult { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RefundResultCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RefundResultText { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="Data", Namespace="https://px.ezidebit.com.au/")]
+    public class Data {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BPayBillerCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BPayCRN { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfstring", Namespace="https://px.ezidebit.com.au/")]
+    public class EziResponseOfstring {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Data { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Error { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfNewCustomerXcXH3liW", Namespace="https://px.ezidebit.com.au/")]
+    public class EziResponseOfNewCustomerXcXH3liW {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public NewCustomer Data { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Error { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfCustomerDetailsTHgMB7oL", Namespace="https://px.ezidebit.com.au/")]
+    public class EziResponseOfCustomerDetailsTHgMB7oL {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CustomerDetails Data { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Error { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfArrayOfScheduledPaymentTHgMB7oL", Namespace="https://px.ezidebit.com.au/")]
+    public class EziResponseOfArrayOfScheduledPaymentTHgMB7oL {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ScheduledPayment[] Data { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Error { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfPaymentDetailTHgMB7oL", Namespace="https://px.ezidebit.com.au/")]
+    public class EziResponseOfPaymentDetailTHgMB7oL {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PaymentDetail Data { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Error { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfPaymentDetailPlusNextPaymentInfoTHgMB7oL", Namespace="https://px.ezidebit.com.au/")]
+    public class EziResponseOfPaymentDetailPlusNextPaymentInfoTHgMB7oL {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PaymentDetailPlusNextPaymentInfo Data { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Error { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfArrayOfPaymentTHgMB7oL", Namespace="https://px.ezidebit.com.au/")]
+    public class EziResponseOfArrayOfPaymentTHgMB7oL {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Payment[] Data { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Error { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfRefundPaymentTHgMB7oL", Namespace="https://px.ezidebit.com.au/")]
+    public class EziResponseOfRefundPaymentTHgMB7oL {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public RefundPayment Data { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Error { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfDataTHgMB7oL", Namespace="https://px.ezidebit.com.au/")]
+    public class EziResponseOfDataTHgMB7oL {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Data Data { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Error { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="EziResponseOfArrayOfCustomerFeeTHgMB7oL", Namespace="https://px.ezidebit.com.au/")]
+    public class EziResponseOfArrayOfCustomerFeeTHgMB7oL {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CustomerFee[] Data { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Error { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage { get; set; }
+    }
 }
