@@ -92,7 +92,7 @@ namespace QuadeTia
 
 		private string yourSystemReference;
 
-		public new string AddressLine1
+		public string AddressLine1
 		{
 			get
 			{
@@ -104,7 +104,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string AddressLine2
+		public string AddressLine2
 		{
 			get
 			{
@@ -116,7 +116,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string AddressPostCode
+		public string AddressPostCode
 		{
 			get
 			{
@@ -128,7 +128,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string AddressState
+		public string AddressState
 		{
 			get
 			{
@@ -140,7 +140,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string AddressSuburb
+		public string AddressSuburb
 		{
 			get
 			{
@@ -152,7 +152,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new DateTime ContractStartDate
+		public DateTime ContractStartDate
 		{
 			get
 			{
@@ -164,7 +164,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new bool ContractStartDateSpecified
+		public bool ContractStartDateSpecified
 		{
 			get
 			{
@@ -176,7 +176,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string CustomerFirstName
+		public string CustomerFirstName
 		{
 			get
 			{
@@ -188,7 +188,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string CustomerName
+		public string CustomerName
 		{
 			get
 			{
@@ -200,7 +200,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string Email
+		public string Email
 		{
 			get
 			{
@@ -212,7 +212,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string EzidebitCustomerID
+		public string EzidebitCustomerID
 		{
 			get
 			{
@@ -224,7 +224,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string MobilePhone
+		public string MobilePhone
 		{
 			get
 			{
@@ -236,7 +236,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentMethod
+		public string PaymentMethod
 		{
 			get
 			{
@@ -248,7 +248,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentPeriod
+		public string PaymentPeriod
 		{
 			get
 			{
@@ -260,7 +260,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentPeriodDayOfMonth
+		public string PaymentPeriodDayOfMonth
 		{
 			get
 			{
@@ -272,7 +272,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentPeriodDayOfWeek
+		public string PaymentPeriodDayOfWeek
 		{
 			get
 			{
@@ -284,7 +284,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string SmsExpiredCard
+		public string SmsExpiredCard
 		{
 			get
 			{
@@ -296,7 +296,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string SmsFailedNotification
+		public string SmsFailedNotification
 		{
 			get
 			{
@@ -308,7 +308,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string SmsPaymentReminder
+		public string SmsPaymentReminder
 		{
 			get
 			{
@@ -320,7 +320,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string StatusCode
+		public string StatusCode
 		{
 			get
 			{
@@ -332,7 +332,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string StatusDescription
+		public string StatusDescription
 		{
 			get
 			{
@@ -344,7 +344,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new int TotalPaymentsFailed
+		public int TotalPaymentsFailed
 		{
 			get
 			{
@@ -356,7 +356,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double TotalPaymentsFailedAmount
+		public double TotalPaymentsFailedAmount
 		{
 			get
 			{
@@ -368,7 +368,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new int TotalPaymentsSuccessful
+		public int TotalPaymentsSuccessful
 		{
 			get
 			{
@@ -380,7 +380,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double TotalPaymentsSuccessfulAmount
+		public double TotalPaymentsSuccessfulAmount
 		{
 			get
 			{
@@ -392,7 +392,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string YourGeneralReference
+		public string YourGeneralReference
 		{
 			get
 			{
@@ -404,7 +404,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string YourSystemReference
+		public string YourSystemReference
 		{
 			get
 			{
@@ -448,7 +448,7 @@ namespace QuadeTia
 
 		private string yourSystemReference;
 
-		public new string EzidebitCustomerID
+		public string EzidebitCustomerID
 		{
 			get
 			{
@@ -460,7 +460,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new bool ManuallyAddedPayment
+		public bool ManuallyAddedPayment
 		{
 			get
 			{
@@ -472,7 +472,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double PaymentAmount
+		public double PaymentAmount
 		{
 			get
 			{
@@ -484,7 +484,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new DateTime PaymentDate
+		public DateTime PaymentDate
 		{
 			get
 			{
@@ -496,7 +496,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentReference
+		public string PaymentReference
 		{
 			get
 			{
@@ -508,7 +508,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string YourGeneralReference
+		public string YourGeneralReference
 		{
 			get
 			{
@@ -520,7 +520,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string YourSystemReference
+		public string YourSystemReference
 		{
 			get
 			{
@@ -556,7 +556,7 @@ namespace QuadeTia
 
 		private bool nextPaymentDateSpecified;
 
-		public new string CustomerStatusCode
+		public string CustomerStatusCode
 		{
 			get
 			{
@@ -568,7 +568,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string CustomerStatusDescription
+		public string CustomerStatusDescription
 		{
 			get
 			{
@@ -580,7 +580,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double NextPaymentAmount
+		public double NextPaymentAmount
 		{
 			get
 			{
@@ -592,7 +592,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new DateTime NextPaymentDate
+		public DateTime NextPaymentDate
 		{
 			get
 			{
@@ -604,7 +604,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new bool NextPaymentDateSpecified
+		public bool NextPaymentDateSpecified
 		{
 			get
 			{
@@ -668,7 +668,7 @@ namespace QuadeTia
 
 		private string yourSystemReference;
 
-		public new string BankFailedReason
+		public string BankFailedReason
 		{
 			get
 			{
@@ -680,7 +680,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string BankReturnCode
+		public string BankReturnCode
 		{
 			get
 			{
@@ -692,7 +692,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new DateTime DebitDate
+		public DateTime DebitDate
 		{
 			get
 			{
@@ -704,7 +704,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string InvoiceID
+		public string InvoiceID
 		{
 			get
 			{
@@ -716,7 +716,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double PaymentAmount
+		public double PaymentAmount
 		{
 			get
 			{
@@ -728,7 +728,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentID
+		public string PaymentID
 		{
 			get
 			{
@@ -740,7 +740,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentMethod
+		public string PaymentMethod
 		{
 			get
 			{
@@ -752,7 +752,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentReference
+		public string PaymentReference
 		{
 			get
 			{
@@ -764,7 +764,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentStatus
+		public string PaymentStatus
 		{
 			get
 			{
@@ -776,7 +776,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double ScheduledAmount
+		public double ScheduledAmount
 		{
 			get
 			{
@@ -788,7 +788,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new DateTime SettlementDate
+		public DateTime SettlementDate
 		{
 			get
 			{
@@ -800,7 +800,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new bool SettlementDateSpecified
+		public bool SettlementDateSpecified
 		{
 			get
 			{
@@ -812,7 +812,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double TransactionFeeClient
+		public double TransactionFeeClient
 		{
 			get
 			{
@@ -824,7 +824,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double TransactionFeeCustomer
+		public double TransactionFeeCustomer
 		{
 			get
 			{
@@ -836,7 +836,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string YourGeneralReference
+		public string YourGeneralReference
 		{
 			get
 			{
@@ -848,7 +848,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string YourSystemReference
+		public string YourSystemReference
 		{
 			get
 			{
@@ -935,7 +935,7 @@ namespace QuadeTia
 		/// Every member below implements the member of the same name of the COM interface, so a
 		/// TEzidebitPayment passed around as EzidebitPayment exposes these fields.
 		/// </summary>
-		public new string BankFailedReason
+		public string BankFailedReason
 		{
 			get
 			{
@@ -947,7 +947,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string BankReceiptID
+		public string BankReceiptID
 		{
 			get
 			{
@@ -959,7 +959,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string BankReturnCode
+		public string BankReturnCode
 		{
 			get
 			{
@@ -971,7 +971,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string CustomerName
+		public string CustomerName
 		{
 			get
 			{
@@ -983,7 +983,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new DateTime DebitDate
+		public DateTime DebitDate
 		{
 			get
 			{
@@ -995,7 +995,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new bool DebitDateSpecified
+		public bool DebitDateSpecified
 		{
 			get
 			{
@@ -1007,7 +1007,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string EzidebitCustomerID
+		public string EzidebitCustomerID
 		{
 			get
 			{
@@ -1019,7 +1019,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string InvoiceID
+		public string InvoiceID
 		{
 			get
 			{
@@ -1031,7 +1031,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double PaymentAmount
+		public double PaymentAmount
 		{
 			get
 			{
@@ -1043,7 +1043,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentID
+		public string PaymentID
 		{
 			get
 			{
@@ -1055,7 +1055,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentMethod
+		public string PaymentMethod
 		{
 			get
 			{
@@ -1067,7 +1067,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentReference
+		public string PaymentReference
 		{
 			get
 			{
@@ -1079,7 +1079,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentSource
+		public string PaymentSource
 		{
 			get
 			{
@@ -1091,7 +1091,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string PaymentStatus
+		public string PaymentStatus
 		{
 			get
 			{
@@ -1103,7 +1103,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double ScheduledAmount
+		public double ScheduledAmount
 		{
 			get
 			{
@@ -1115,7 +1115,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new DateTime SettlementDate
+		public DateTime SettlementDate
 		{
 			get
 			{
@@ -1127,7 +1127,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new bool SettlementDateSpecified
+		public bool SettlementDateSpecified
 		{
 			get
 			{
@@ -1139,7 +1139,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double TransactionFeeClient
+		public double TransactionFeeClient
 		{
 			get
 			{
@@ -1151,7 +1151,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new double TransactionFeeCustomer
+		public double TransactionFeeCustomer
 		{
 			get
 			{
@@ -1163,7 +1163,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new DateTime TransactionTime
+		public DateTime TransactionTime
 		{
 			get
 			{
@@ -1175,7 +1175,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new bool TransactionTimeSpecified
+		public bool TransactionTimeSpecified
 		{
 			get
 			{
@@ -1187,7 +1187,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string YourGeneralReference
+		public string YourGeneralReference
 		{
 			get
 			{
@@ -1199,7 +1199,7 @@ namespace QuadeTia
 			}
 		}
 
-		public new string YourSystemReference
+		public string YourSystemReference
 		{
 			get
 			{
