@@ -78,14 +78,13 @@ namespace QuadeTia
 
             if (strUserName.Length > 0)
             {
-                System.Net.NetworkCredential myNetworkCredential = new System.Net.NetworkCredential(strUserName, strPassword);
-                webProxy.Credentials = (ICredentials)myNetworkCredential;
+                webProxy.Credentials = new System.Net.NetworkCredential(strUserName, strPassword);
                 // Applies the value saved by SetExpect100Continue. It is set here, before the
                 // proxy is installed, so both take effect together for later requests.
                 ServicePointManager.Expect100Continue = this.FExpect100Continue;
                 // WebRequest.DefaultWebProxy is global to the AppDomain, so every later web
                 // request in the host uses this proxy until ClearProxySettings runs.
-                WebRequest.DefaultWebProxy = (IWebProxy)webProxy;
+                WebRequest.DefaultWebProxy = webProxy;
             }
         }
 
@@ -119,7 +118,7 @@ namespace QuadeTia
         {
             QuadeTia.EzidebitNonPCI.EziResponseOfNewCustomerXcXH3liW op1out = this.svc.AddCustomer(DigitalKey, YourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, ContractStartDate, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
             // Response types are built from their T-prefixed concrete classes and returned as the
-            // interface type COM sees. The trailing casts are to the same type and change nothing.
+            // interface type COM sees.
             EzidebitNewCustomerResponse mapOut = new TEzidebitNewCustomerResponse();
 
             mapOut.Error = op1out.Error;
@@ -135,7 +134,7 @@ namespace QuadeTia
                 mapOut.Data = null;
                 mapOut.ErrorMessage = op1out.ErrorMessage;
             }
-            return (QuadeTia.EzidebitNewCustomerResponse)mapOut;
+            return mapOut;
         }
         // Edit Customer
         public QuadeTia.EzidebitStringResponse EditCustomerDetails(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string NewYourSystemReference, string YourGeneralReference, string LastName, string FirstName, string AddressLine1, string AddressLine2, string AddressSuburb, string AddressState, string AddressPostCode, string EmailAddress, string MobilePhoneNumber, string SmsPaymentReminder, string SmsFailedNotification, string SmsExpiredCard, string Username)
@@ -154,7 +153,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = op1out.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitStringResponse ChangeCustomerStatus(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string NewStatus, string Username)
@@ -168,7 +167,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = op2out.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
 
         }
         public QuadeTia.EzidebitCustomerDetailsResponse GetCustomerDetails(string DigitalKey, string EziDebitCustomerID, string YourSystemReference)
@@ -225,7 +224,7 @@ namespace QuadeTia
                 mapOut.Data = null;
             }
 
-            return (QuadeTia.EzidebitCustomerDetailsResponse)mapOut;
+            return mapOut;
 
         }
         public QuadeTia.EzidebitStringResponse AddPayment(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string DebitDate, int PaymentAmountInCents, string PaymentReference, string Username)
@@ -242,7 +241,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
 
         }
 
@@ -260,7 +259,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitStringResponse DeletePayment(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string PaymentReference, string DebitDate, int PaymentAmountInCents, string Username)
@@ -277,7 +276,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
 
         }
 
@@ -321,7 +320,7 @@ namespace QuadeTia
                 mapOut.Data = null;
             }
 
-            return (QuadeTia.EzidebitScheduledPaymentsResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitStringResponse GetPaymentStatus(string DigitalKey, string PaymentReference)
@@ -335,7 +334,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitPaymentDetailResponse GetPaymentDetail(string DigitalKey, string PaymentReference)
@@ -376,7 +375,7 @@ namespace QuadeTia
                 mapOut.Data = null;
             }
 
-            return (QuadeTia.EzidebitPaymentDetailResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitPaymentDetailPlusNextPaymentInfoResponse GetPaymentDetailPlusNextPaymentInfo(string DigitalKey, string PaymentReference)
@@ -428,7 +427,7 @@ namespace QuadeTia
                 mapOut.Data = null;
             }
 
-            return (QuadeTia.EzidebitPaymentDetailPlusNextPaymentInfoResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitPaymentArrayResponse GetPayments(string DigitalKey, string PaymentType, string PaymentMethod, string PaymentSource, string PaymentReference, string DateFrom, string DateTo, string DateField, string EziDebitCustomerID, string YourSystemReference)
@@ -498,7 +497,7 @@ namespace QuadeTia
                 mapOut.ErrorMessage = operationout.ErrorMessage;
             }
 
-            return (QuadeTia.EzidebitPaymentArrayResponse)mapOut;
+            return mapOut;
 
         }
 
@@ -516,7 +515,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitStringResponse CreateSchedule(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string ScheduleStartDate, string SchedulePeriodType, string DayOfWeek, int DayOfMonth, string FirstWeekOfMonth, string SecondWeekOfMonth, string ThirdWeekOfMonth, string FourthWeekOfMonth, int PaymentAmountInCents, int LimitToNumberOfPayments, int LimitToTotalAmountInCents, string KeepManualPayments, string Username)
@@ -533,7 +532,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitStringResponse ClearSchedule(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string KeepManualPayments, string Username)
@@ -550,7 +549,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
 
         }
 
@@ -568,7 +567,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitStringResponse TestFunction(string ParameterToTest)
@@ -585,7 +584,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitStringResponse IsBsbValid(string DigitalKey, string BankAccountBSB)
@@ -599,7 +598,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitStringResponse IsSystemLocked(string DigitalKey)
@@ -613,7 +612,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitStringResponse PaymentExchangeVersion()
@@ -627,7 +626,7 @@ namespace QuadeTia
             else
                 mapOut.ErrorMessage = operationout.ErrorMessage;
 
-            return (QuadeTia.EzidebitStringResponse)mapOut;
+            return mapOut;
         }
 
         public QuadeTia.EzidebitRefundPaymentResponse ProcessRefund(string DigitalKey, string PaymentID, string BankReceiptID, int RefundAmountInCents)
@@ -659,7 +658,7 @@ namespace QuadeTia
                 mapOut.ErrorMessage = operationout.ErrorMessage;
             }
 
-            return (QuadeTia.EzidebitRefundPaymentResponse)mapOut;
+            return mapOut;
 
         }
 
@@ -681,7 +680,7 @@ namespace QuadeTia
                 mapOut.ErrorMessage = operationout.ErrorMessage;
             }
 
-            return (QuadeTia.EzidebitBPayDataResponse)mapOut;
+            return mapOut;
 
         }
 
@@ -720,7 +719,7 @@ namespace QuadeTia
                 mapOut.Data = null;
             }
             
-            return (QuadeTia.EzidebitCustomerFeesResponse)mapOut;
+            return mapOut;
         }
 
 
@@ -789,7 +788,7 @@ namespace QuadeTia
                 mapOut.Data = null;
             }
 
-            return (QuadeTia.EzidebitCustomersResponse)mapOut;
+            return mapOut;
 
         }
         #endregion
