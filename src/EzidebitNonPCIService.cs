@@ -116,56 +116,56 @@ namespace QuadeTia
         // Add customer
         public QuadeTia.EzidebitNewCustomerResponse AddCustomer(string DigitalKey, string YourSystemReference, string YourGeneralReference, string LastName, string FirstName, string AddressLine1, string AddressLine2, string AddressSuburb, string AddressState, string AddressPostCode, string EmailAddress, string MobilePhoneNumber, string ContractStartDate, string SmsPaymentReminder, string SmsFailedNotification, string SmsExpiredCard, string Username)
         {
-            QuadeTia.EzidebitNonPCI.EziResponseOfNewCustomerXcXH3liW op1out = this.svc.AddCustomer(DigitalKey, YourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, ContractStartDate, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
+            QuadeTia.EzidebitNonPCI.EziResponseOfNewCustomerXcXH3liW operationout = this.svc.AddCustomer(DigitalKey, YourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, ContractStartDate, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
             // Response types are built from their T-prefixed concrete classes and returned as the
             // interface type COM sees.
             EzidebitNewCustomerResponse mapOut = new TEzidebitNewCustomerResponse();
 
-            mapOut.Error = op1out.Error;
+            mapOut.Error = operationout.Error;
             // An Error of 0 means success. Only then is Data read, because on failure the
             // service's Data may be null.
-            if (op1out.Error == 0)
+            if (operationout.Error == 0)
             {
                 mapOut.Data = new TEzidebitNewCustomer();
-                mapOut.Data.CustomerRef = op1out.Data.CustomerRef;
+                mapOut.Data.CustomerRef = operationout.Data.CustomerRef;
             }
             else
             {
                 mapOut.Data = null;
-                mapOut.ErrorMessage = op1out.ErrorMessage;
+                mapOut.ErrorMessage = operationout.ErrorMessage;
             }
             return mapOut;
         }
         // Edit Customer
         public QuadeTia.EzidebitStringResponse EditCustomerDetails(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string NewYourSystemReference, string YourGeneralReference, string LastName, string FirstName, string AddressLine1, string AddressLine2, string AddressSuburb, string AddressState, string AddressPostCode, string EmailAddress, string MobilePhoneNumber, string SmsPaymentReminder, string SmsFailedNotification, string SmsExpiredCard, string Username)
         {
-            QuadeTia.EzidebitNonPCI.EziResponseOfstring op1out;
+            QuadeTia.EzidebitNonPCI.EziResponseOfstring operationout;
             // Either the customer ID or the system reference may be blank here. Both are
             // normalised so that a null from COM reaches the service as "".
             string customerid = EzidebitNonPCIService.ZeroLengthStringToEmpty(EziDebitCustomerID);
             string systemref = EzidebitNonPCIService.ZeroLengthStringToEmpty(YourSystemReference);
-            op1out = this.svc.EditCustomerDetails(DigitalKey, customerid, systemref, NewYourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
+            operationout = this.svc.EditCustomerDetails(DigitalKey, customerid, systemref, NewYourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
             EzidebitStringResponse mapOut = new TEzidebitStringResponse();
 
-            mapOut.Error = op1out.Error;
-            if (op1out.Error == 0)
-                mapOut.Data = op1out.Data;
+            mapOut.Error = operationout.Error;
+            if (operationout.Error == 0)
+                mapOut.Data = operationout.Data;
             else
-                mapOut.ErrorMessage = op1out.ErrorMessage;
+                mapOut.ErrorMessage = operationout.ErrorMessage;
 
             return mapOut;
         }
 
         public QuadeTia.EzidebitStringResponse ChangeCustomerStatus(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string NewStatus, string Username)
         {
-            QuadeTia.EzidebitNonPCI.EziResponseOfstring op2out = this.svc.ChangeCustomerStatus(DigitalKey, EziDebitCustomerID, YourSystemReference, NewStatus, Username);
+            QuadeTia.EzidebitNonPCI.EziResponseOfstring operationout = this.svc.ChangeCustomerStatus(DigitalKey, EziDebitCustomerID, YourSystemReference, NewStatus, Username);
             EzidebitStringResponse mapOut = new TEzidebitStringResponse();
 
-            mapOut.Error = op2out.Error;
-            if (op2out.Error == 0)
-                mapOut.Data = op2out.Data;
+            mapOut.Error = operationout.Error;
+            if (operationout.Error == 0)
+                mapOut.Data = operationout.Data;
             else
-                mapOut.ErrorMessage = op2out.ErrorMessage;
+                mapOut.ErrorMessage = operationout.ErrorMessage;
 
             return mapOut;
 
