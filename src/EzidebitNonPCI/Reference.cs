@@ -300,32 +300,32 @@ namespace QuadeTia.EzidebitNonPCI {
             return base.Channel.AddCustomer(DigitalKey, YourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, ContractStartDate, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
         }
 
-        public QuadeTia.EzidebitNonPCI.EziResponseOfstring EditCustomerDetails(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string NewYourSystemReference, string YourGeneralReference, string LastName, string FirstName, string AddressLine1, string AddressLine2, string AddressSuburb, string AddressState, string AddressPostCode, string EmailAddress, string MobilePhoneNumber, string SmsPaymentReminder, string SmsFailedNotification, string SmsExpiredCard, string Username) {
-            return base.Channel.EditCustomerDetails(DigitalKey, MideRenCustomerID, YourSystemReference, NewYourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring EditCustomerDetails(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string NewYourSystemReference, string YourGeneralReference, string LastName, string FirstName, string AddressLine1, string AddressLine2, string AddressSuburb, string AddressState, string AddressPostCode, string EmailAddress, string MobilePhoneNumber, string SmsPaymentReminder, string SmsFailedNotification, string SmsExpiredCard, string Username) {
+            return base.Channel.EditCustomerDetails(DigitalKey, EziDebitCustomerID, YourSystemReference, NewYourSystemReference, YourGeneralReference, LastName, FirstName, AddressLine1, AddressLine2, AddressSuburb, AddressState, AddressPostCode, EmailAddress, MobilePhoneNumber, SmsPaymentReminder, SmsFailedNotification, SmsExpiredCard, Username);
         }
 
-        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ChangeCustomerStatus(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string NewStatus, string Username) {
-            return base.Channel.ChangeCustomerStatus(DigitalKey, MideRenCustomerID, YourSystemReference, NewStatus, Username);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ChangeCustomerStatus(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string NewStatus, string Username) {
+            return base.Channel.ChangeCustomerStatus(DigitalKey, EziDebitCustomerID, YourSystemReference, NewStatus, Username);
         }
 
-        public QuadeTia.EzidebitNonPCI.EziResponseOfCustomerDetailsTHgMB7oL GetCustomerDetails(string DigitalKey, string MideRenCustomerID, string YourSystemReference) {
-            return base.Channel.GetCustomerDetails(DigitalKey, MideRenCustomerID, YourSystemReference);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfCustomerDetailsTHgMB7oL GetCustomerDetails(string DigitalKey, string EziDebitCustomerID, string YourSystemReference) {
+            return base.Channel.GetCustomerDetails(DigitalKey, EziDebitCustomerID, YourSystemReference);
         }
 
-        public QuadeTia.EzidebitNonPCI.EziResponseOfstring AddPayment(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string DebitDate, long PaymentAmountInCents, string PaymentReference, string Username) {
-            return base.Channel.AddPayment(DigitalKey, MideRenCustomerID, YourSystemReference, DebitDate, PaymentAmountInCents, PaymentReference, Username);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring AddPayment(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string DebitDate, long PaymentAmountInCents, string PaymentReference, string Username) {
+            return base.Channel.AddPayment(DigitalKey, EziDebitCustomerID, YourSystemReference, DebitDate, PaymentAmountInCents, PaymentReference, Username);
         }
 
-        public QuadeTia.EzidebitNonPCI.EziResponseOfstring AddPaymentUnique(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string DebitDate, long PaymentAmountInCents, string PaymentReference, string Username) {
-            return base.Channel.AddPaymentUnique(DigitalKey, MideRenCustomerID, YourSystemReference, DebitDate, PaymentAmountInCents, PaymentReference, Username);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring AddPaymentUnique(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string DebitDate, long PaymentAmountInCents, string PaymentReference, string Username) {
+            return base.Channel.AddPaymentUnique(DigitalKey, EziDebitCustomerID, YourSystemReference, DebitDate, PaymentAmountInCents, PaymentReference, Username);
         }
 
-        public QuadeTia.EzidebitNonPCI.EziResponseOfstring DeletePayment(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string PaymentReference, string DebitDate, long PaymentAmountInCents, string Username) {
-            return base.Channel.DeletePayment(DigitalKey, MideRenCustomerID, YourSystemReference, PaymentReference, DebitDate, PaymentAmountInCents, Username);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring DeletePayment(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string PaymentReference, string DebitDate, long PaymentAmountInCents, string Username) {
+            return base.Channel.DeletePayment(DigitalKey, EziDebitCustomerID, YourSystemReference, PaymentReference, DebitDate, PaymentAmountInCents, Username);
         }
 
-        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfScheduledPaymentTHgMB7oL GetScheduledPayments(string DigitalKey, string DateFrom, string DateTo, string MideRenCustomerID, string YourSystemReference) {
-            return base.Channel.GetScheduledPayments(DigitalKey, DateFrom, DateTo, MideRenCustomerID, YourSystemReference);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfScheduledPaymentTHgMB7oL GetScheduledPayments(string DigitalKey, string DateFrom, string DateTo, string EziDebitCustomerID, string YourSystemReference) {
+            return base.Channel.GetScheduledPayments(DigitalKey, DateFrom, DateTo, EziDebitCustomerID, YourSystemReference);
         }
 
         public QuadeTia.EzidebitNonPCI.EziResponseOfstring GetPaymentStatus(string DigitalKey, string PaymentReference) {
@@ -340,24 +340,24 @@ namespace QuadeTia.EzidebitNonPCI {
             return base.Channel.GetPaymentDetailPlusNextPaymentInfo(DigitalKey, PaymentReference);
         }
 
-        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfPaymentTHgMB7oL GetPayments(string DigitalKey, string PaymentType, string PaymentMethod, string PaymentSource, string PaymentReference, string DateFrom, string DateTo, string DateField, string MideRenCustomerID, string YourSystemReference) {
-            return base.Channel.GetPayments(DigitalKey, PaymentType, PaymentMethod, PaymentSource, PaymentReference, DateFrom, DateTo, DateField, MideRenCustomerID, YourSystemReference);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfPaymentTHgMB7oL GetPayments(string DigitalKey, string PaymentType, string PaymentMethod, string PaymentSource, string PaymentReference, string DateFrom, string DateTo, string DateField, string EziDebitCustomerID, string YourSystemReference) {
+            return base.Channel.GetPayments(DigitalKey, PaymentType, PaymentMethod, PaymentSource, PaymentReference, DateFrom, DateTo, DateField, EziDebitCustomerID, YourSystemReference);
         }
 
-        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ChangeScheduledAmount(string DigitalKey, string MideRenCustomerID, string YourSystemReference, int ChangeFromPaymentNumber, string ChangeFromDate, long NewPaymentAmountInCents, string ApplyToAllFuturePayments, string KeepManualPayments, string Username) {
-            return base.Channel.ChangeScheduledAmount(DigitalKey, MideRenCustomerID, YourSystemReference, ChangeFromPaymentNumber, ChangeFromDate, NewPaymentAmountInCents, ApplyToAllFuturePayments, KeepManualPayments, Username);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ChangeScheduledAmount(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, int ChangeFromPaymentNumber, string ChangeFromDate, long NewPaymentAmountInCents, string ApplyToAllFuturePayments, string KeepManualPayments, string Username) {
+            return base.Channel.ChangeScheduledAmount(DigitalKey, EziDebitCustomerID, YourSystemReference, ChangeFromPaymentNumber, ChangeFromDate, NewPaymentAmountInCents, ApplyToAllFuturePayments, KeepManualPayments, Username);
         }
 
-        public QuadeTia.EzidebitNonPCI.EziResponseOfstring CreateSchedule(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string ScheduleStartDate, string SchedulePeriodType, string DayOfWeek, int DayOfMonth, string FirstWeekOfMonth, string SecondWeekOfMonth, string ThirdWeekOfMonth, string FourthWeekOfMonth, long PaymentAmountInCents, int LimitToNumberOfPayments, long LimitToTotalAmountInCents, string KeepManualPayments, string Username) {
-            return base.Channel.CreateSchedule(DigitalKey, MideRenCustomerID, YourSystemReference, ScheduleStartDate, SchedulePeriodType, DayOfWeek, DayOfMonth, FirstWeekOfMonth, SecondWeekOfMonth, ThirdWeekOfMonth, FourthWeekOfMonth, PaymentAmountInCents, LimitToNumberOfPayments, LimitToTotalAmountInCents, KeepManualPayments, Username);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring CreateSchedule(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string ScheduleStartDate, string SchedulePeriodType, string DayOfWeek, int DayOfMonth, string FirstWeekOfMonth, string SecondWeekOfMonth, string ThirdWeekOfMonth, string FourthWeekOfMonth, long PaymentAmountInCents, int LimitToNumberOfPayments, long LimitToTotalAmountInCents, string KeepManualPayments, string Username) {
+            return base.Channel.CreateSchedule(DigitalKey, EziDebitCustomerID, YourSystemReference, ScheduleStartDate, SchedulePeriodType, DayOfWeek, DayOfMonth, FirstWeekOfMonth, SecondWeekOfMonth, ThirdWeekOfMonth, FourthWeekOfMonth, PaymentAmountInCents, LimitToNumberOfPayments, LimitToTotalAmountInCents, KeepManualPayments, Username);
         }
 
-        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ClearSchedule(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string KeepManualPayments, string Username) {
-            return base.Channel.ClearSchedule(DigitalKey, MideRenCustomerID, YourSystemReference, KeepManualPayments, Username);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ClearSchedule(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string KeepManualPayments, string Username) {
+            return base.Channel.ClearSchedule(DigitalKey, EziDebitCustomerID, YourSystemReference, KeepManualPayments, Username);
         }
         
-        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ChangeScheduledDate(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string ChangeFromDate, string PaymentReference, string ChangeToDate, string KeepManualPayments, string Username) {
-            return base.Channel.ChangeScheduledDate(DigitalKey, MideRenCustomerID, YourSystemReference, ChangeFromDate, PaymentReference, ChangeToDate, KeepManualPayments, Username);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfstring ChangeScheduledDate(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string ChangeFromDate, string PaymentReference, string ChangeToDate, string KeepManualPayments, string Username) {
+            return base.Channel.ChangeScheduledDate(DigitalKey, EziDebitCustomerID, YourSystemReference, ChangeFromDate, PaymentReference, ChangeToDate, KeepManualPayments, Username);
         }
 
         public QuadeTia.EzidebitNonPCI.EziResponseOfstring TestFunction(string ParameterToTest) {
@@ -384,12 +384,12 @@ namespace QuadeTia.EzidebitNonPCI {
             return base.Channel.GetBPayCRN(DigitalKey, YourPayerNumber, Username);
         }
         
-        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfCustomerFeeTHgMB7oL GetCustomerFees(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string PaymentSource, string Username) {
-            return base.Channel.GetCustomerFees(DigitalKey, MideRenCustomerID, YourSystemReference, PaymentSource, Username);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfCustomerFeeTHgMB7oL GetCustomerFees(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string PaymentSource, string Username) {
+            return base.Channel.GetCustomerFees(DigitalKey, EziDebitCustomerID, YourSystemReference, PaymentSource, Username);
         }
         
-        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfCustomerTHgMB7oL GetCustomerList(string DigitalKey, string MideRenCustomerID, string YourSystemReference, string CustomerStatus, string OrderBy, string Order, int PageNumber) {
-            return base.Channel.GetCustomerList(DigitalKey, MideRenCustomerID, YourSystemReference, CustomerStatus, OrderBy, Order, PageNumber);
+        public QuadeTia.EzidebitNonPCI.EziResponseOfArrayOfCustomerTHgMB7oL GetCustomerList(string DigitalKey, string EziDebitCustomerID, string YourSystemReference, string CustomerStatus, string OrderBy, string Order, int PageNumber) {
+            return base.Channel.GetCustomerList(DigitalKey, EziDebitCustomerID, YourSystemReference, CustomerStatus, OrderBy, Order, PageNumber);
         }
     }
     
